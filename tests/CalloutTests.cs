@@ -28,14 +28,6 @@ namespace ScreenCallouts.Tests
             return (IILBO)Activator.CreateInstance(type);
         }
 
-        void AssertContextItemsKept(Dictionary<string, object> itemsBefore, Hashtable tableBefore)
-        {
-            Assert.Same(itemsBefore, items);
-            Assert.Equal(new Dictionary<string, object> { { "key", "value" } }, items);
-            Assert.Same(tableBefore, table);
-            Assert.Equal("value", Assert.Single(table.Values));
-        }
-
         [Theory, MemberData(nameof(Classes))]
         public void DataItemsGiveDefaultsAndKeepNothing(Type type)
         {
@@ -230,7 +222,10 @@ namespace ScreenCallouts.Tests
             hooks.ResetControls_ErrHdlr(ref items, ref ex);
             hooks.ResetControls_ErrHdlr(ref table, ref ex);
 
-            AssertContextItemsKept(itemsBefore, tableBefore);
+            Assert.Same(itemsBefore, items);
+            Assert.Equal(new Dictionary<string, object> { { "key", "value" } }, items);
+            Assert.Same(tableBefore, table);
+            Assert.Equal("value", Assert.Single(table.Values));
         }
 
         [Theory, MemberData(nameof(Classes))]
