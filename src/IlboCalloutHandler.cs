@@ -1411,7 +1411,7 @@ namespace ScreenCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplvwpgadl2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplvwpgadl2 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1423,7 +1423,7 @@ namespace ScreenCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplvwpgadl2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplvwpgadl2 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1519,7 +1519,7 @@ namespace ScreenCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplvwpgadl2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplvwpgadl2 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1531,7 +1531,7 @@ namespace ScreenCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmplvwpgadl2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmplvwpgadl2 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1673,8 +1673,8 @@ namespace ScreenCallouts
 
 
         /// <summary>
-        /// The error label and code here are those of PreProcess1, ILBO0011, not PreProcess2, so
-        /// messages from this stage show up under PreProcess1.
+        /// The error label and code here are those of PreProcess2, ILBO0012, so
+        /// messages from this stage show up under PreProcess2.
         /// </summary>
         public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1686,7 +1686,7 @@ namespace ScreenCallouts
 
             catch (Exception x)
             {
-                FillMessageObject("ScreenIlboAdapter : PreProcess1()", "ILBO0011", x.Message);
+                FillMessageObject("ScreenIlboAdapter : PreProcess2()", "ILBO0012", x.Message);
                 throw new Exception(x.Message, x);
 
             }
@@ -1701,7 +1701,7 @@ namespace ScreenCallouts
 
             catch (Exception x)
             {
-                FillMessageObject("ScreenIlboAdapter : PreProcess1()", "ILBO0011", x.Message);
+                FillMessageObject("ScreenIlboAdapter : PreProcess2()", "ILBO0012", x.Message);
                 throw new Exception(x.Message, x);
 
             }
@@ -1799,7 +1799,7 @@ namespace ScreenCallouts
 
 
         /// <summary>
-        /// The error label and code here are those of PreProcess1, ILBO0011, not PreProcess3.
+        /// The error label and code here are those of PreProcess3, ILBO0013.
         /// </summary>
         public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1811,7 +1811,7 @@ namespace ScreenCallouts
 
             catch (Exception x)
             {
-                FillMessageObject("ScreenIlboAdapter : PreProcess1()", "ILBO0011", x.Message);
+                FillMessageObject("ScreenIlboAdapter : PreProcess3()", "ILBO0013", x.Message);
                 throw new Exception(x.Message, x);
 
             }
@@ -1826,7 +1826,7 @@ namespace ScreenCallouts
 
             catch (Exception x)
             {
-                FillMessageObject("ScreenIlboAdapter : PreProcess1()", "ILBO0011", x.Message);
+                FillMessageObject("ScreenIlboAdapter : PreProcess3()", "ILBO0013", x.Message);
                 throw new Exception(x.Message, x);
 
             }

@@ -1401,8 +1401,8 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                object sMethod = "cmplvwpgent : PreProcess2()";
+                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1417,8 +1417,8 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                object sMethod = "cmplvwpgent : PreProcess2()";
+                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1531,8 +1531,8 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                object sMethod = "cmplvwpgent : PreProcess3()";
+                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1547,8 +1547,8 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                object sMethod = "cmplvwpgent : PreProcess3()";
+                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
