@@ -28,10 +28,9 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")";
                 // The error number ties the message to this hook family. Each family uses its own
                 // fixed code, and every overload and stage of a family shares that code.
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 // Wraps the caught exception with the same message and keeps it as InnerException,
                 // so the original stack trace stays reachable.
                 throw new Exception(ex.Message, ex);
@@ -49,9 +48,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -67,9 +64,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -84,18 +79,11 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                // The array has five slots but only three are filled. string.Concat treats the
-                // unused null entries as empty, so the result is the three parts joined.
-                string[] sMethod = new string[5];
-                // Builds the method label in parts. Example: tab "main" gives:
+                // Example label for tab "main":
                 // UpdateScreenData(sTabName = "main", nodeScreenInfo ="<outer xml>").
-                sMethod[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
                 // OuterXml of the whole screen node is placed in the message, so large screen data
                 // produces a long message.
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -112,9 +100,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0008", ex.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -137,12 +123,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -158,8 +139,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -175,8 +155,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -192,8 +171,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -205,8 +183,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -219,12 +196,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -240,15 +212,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                // Seven slots are allocated, four are used, and the null slots add nothing to the
-                // concatenated text.
-                string[] sMethod = new string[7];
-                sMethod[0] = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "sTaskName = \"" + sTaskName;
-                sMethod[2] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[3] = "\" )";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -265,9 +229,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0018", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -286,9 +248,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -309,8 +269,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -326,8 +285,7 @@ namespace ScreenCallouts
 			catch (Exception ex)
 			{
 				//create the method text for error
-				object sMethod = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -456,8 +414,7 @@ namespace ScreenCallouts
             {
                 // The label names the base step rather than the stage. The Start, End and ErrHdlr
                 // hooks therefore produce the same text and code ILBO0001.
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -471,8 +428,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -486,8 +442,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -501,8 +456,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -520,8 +474,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -535,8 +488,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : InitializeControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0001", ex.Message);
+                FillMessageObject("cmplvwpgent : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -549,8 +501,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -562,8 +513,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -577,8 +527,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -593,8 +542,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -610,8 +558,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -627,8 +574,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : ResetControls()";
-                FillMessageObject(sMethod.ToString(), "ILBO0002", ex.Message);
+                FillMessageObject("cmplvwpgent : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -642,8 +588,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -657,8 +602,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -677,8 +621,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -693,8 +636,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -709,8 +651,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -725,8 +666,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -741,8 +681,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -757,8 +696,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : AddViewInfo()";
-                FillMessageObject(sMethod.ToString(), "ILBO0003", ex.Message);
+                FillMessageObject("cmplvwpgent : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -776,8 +714,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -791,8 +728,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -806,8 +742,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -821,8 +756,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -836,8 +770,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -852,8 +785,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0004", ex.Message);
+                FillMessageObject("cmplvwpgent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -873,9 +805,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -891,9 +821,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -909,9 +837,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -928,9 +854,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -947,9 +871,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -966,9 +888,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0005", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -991,12 +911,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1012,12 +927,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1033,12 +943,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1054,12 +959,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1074,12 +974,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1095,12 +990,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", ";
-                sMethod[1] = "sDataItemName = \"" + sDataItemName;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0006", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1117,9 +1007,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1135,9 +1023,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1153,9 +1039,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1171,9 +1055,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1195,9 +1077,8 @@ namespace ScreenCallouts
 
                 // The label includes sValue verbatim, so the data value appears in the session
                 // message.
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
 
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex1.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1213,9 +1094,7 @@ namespace ScreenCallouts
             catch (Exception ex1)
             {
 
-                object sMethod = "cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0007", ex1.Message);
+                FillMessageObject("cmplvwpgent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1232,9 +1111,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetVariable(sVariable = \"" + sVariable + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0008", ex.Message);
+                FillMessageObject("cmplvwpgent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1252,9 +1129,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetVariable(sVariable = \"" + sVariable + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0008", ex.Message);
+                FillMessageObject("cmplvwpgent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
                 throw new Exception(ex.Message, ex);
 
@@ -1269,8 +1144,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1285,8 +1159,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1301,8 +1174,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1317,8 +1189,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1333,8 +1204,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
 
@@ -1349,8 +1219,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess1()";
-                FillMessageObject(sMethod.ToString(), "ILBO0011", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess1()", "ILBO0011", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
 
@@ -1366,8 +1235,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1381,8 +1249,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1401,8 +1268,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1417,8 +1283,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1434,8 +1299,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1451,8 +1315,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1468,8 +1331,7 @@ namespace ScreenCallouts
 
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
 
@@ -1485,8 +1347,7 @@ namespace ScreenCallouts
 
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess2()";
-                FillMessageObject(sMethod.ToString(), "ILBO0012", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess2()", "ILBO0012", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
 
@@ -1502,8 +1363,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1517,8 +1377,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1531,8 +1390,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1547,8 +1405,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1564,8 +1421,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1581,8 +1437,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1598,8 +1453,7 @@ namespace ScreenCallouts
 
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
 
@@ -1615,8 +1469,7 @@ namespace ScreenCallouts
 
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PreProcess3()";
-                FillMessageObject(sMethod.ToString(), "ILBO0013", ex1.Message);
+                FillMessageObject("cmplvwpgent : PreProcess3()", "ILBO0013", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1639,9 +1492,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Returns false instead of throwing, so the exception object is not passed on.
                 // Only its message survives, in the session message list.
                 return false;
@@ -1659,9 +1510,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1677,9 +1526,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1695,9 +1542,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1713,9 +1558,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1731,9 +1574,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1752,9 +1593,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1770,9 +1609,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1792,9 +1629,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1809,9 +1644,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
 
@@ -1831,9 +1664,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex1.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
 
@@ -1849,9 +1680,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\", " + " sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0009", ex1.Message);
+                FillMessageObject("cmplvwpgent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
 
@@ -1867,12 +1696,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1888,12 +1712,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1913,12 +1732,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1934,12 +1748,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1955,12 +1764,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1976,12 +1780,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1997,12 +1796,7 @@ namespace ScreenCallouts
             catch (Exception ex1)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex1.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2018,12 +1812,7 @@ namespace ScreenCallouts
             catch (Exception ex1)
             {
 
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0010", ex1.Message);
+                FillMessageObject("cmplvwpgent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2039,8 +1828,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2054,8 +1842,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2069,8 +1856,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2084,8 +1870,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2098,8 +1883,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2112,8 +1896,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0014", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2127,8 +1910,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2142,8 +1924,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2157,8 +1938,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2172,8 +1952,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2187,8 +1966,7 @@ namespace ScreenCallouts
             catch (Exception ex1)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex1.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2202,8 +1980,7 @@ namespace ScreenCallouts
             catch (Exception ex1)
             {
                 //create the method text for error
-                object sMethod = "cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod.ToString(), "ILBO0015", ex1.Message);
+                FillMessageObject("cmplvwpgent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2216,12 +1993,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2236,12 +2008,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2256,12 +2023,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2276,12 +2038,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2296,12 +2053,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2316,12 +2068,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                string[] sMethod = new string[5];
-                sMethod[0] = "cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[2] = "\")";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0016", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2340,13 +2087,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                string[] sMethod = new string[7];
-                sMethod[0] = "cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "sTaskName = \"" + sTaskName;
-                sMethod[2] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[3] = "\" )";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0017", ex.Message);
+                FillMessageObject("cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2362,13 +2103,7 @@ namespace ScreenCallouts
 
             catch (Exception ex)
             {
-                string[] sMethod = new string[7];
-                sMethod[0] = "cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "sTaskName = \"" + sTaskName;
-                sMethod[2] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[3] = "\" )";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0017", ex.Message);
+                FillMessageObject("cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2384,13 +2119,7 @@ namespace ScreenCallouts
 
             catch (Exception ex1)
             {
-                string[] sMethod = new string[7];
-                sMethod[0] = "cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", ";
-                sMethod[1] = "sTaskName = \"" + sTaskName;
-                sMethod[2] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-                sMethod[3] = "\" )";
-
-                FillMessageObject(string.Concat(sMethod), "ILBO0017", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2410,9 +2139,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0018", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2428,9 +2155,7 @@ namespace ScreenCallouts
             catch (Exception ex)
             {
 
-                object sMethod = "cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0018", ex.Message);
+                FillMessageObject("cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2445,9 +2170,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-
-                FillMessageObject(sMethod.ToString(), "ILBO0018", ex1.Message);
+                FillMessageObject("cmplvwpgent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -2464,8 +2187,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0019", ex.Message);
+                FillMessageObject("cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2478,8 +2200,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                object sMethod = "cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0019", ex.Message);
+                FillMessageObject("cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2496,8 +2217,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex1)
             {
-                object sMethod = "cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod.ToString(), "ILBO0019", ex1.Message);
+                FillMessageObject("cmplvwpgent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2517,13 +2237,11 @@ namespace ScreenCallouts
             // platform sees the failure.
             try
             {
-                ISessionManager ISManager;
-                IMessage IMsg;
                 // Reads the session manager from the current ASP.NET session under the key
                 // "SessionManager". This needs a live HttpContext with session state; without one,
                 // the exception is caught below and nothing is recorded.
-                ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMsg = ISManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
 
 
                 // Adds the message with the given error number, message text and method label. The
