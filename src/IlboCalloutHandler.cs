@@ -49,13 +49,9 @@ namespace ScreenCallouts
 		/// </summary>
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
 		{
-			// The value is set before the try, so a value exists on every path out of the method.
-			string sValue = "";
-			
 			try
 			{		
-                sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -298,8 +294,7 @@ namespace ScreenCallouts
 			try
 			{			
                 // The value is boxed as object. Callers that cast it to bool get true.
-                bool blnCode = true;
-                return blnCode;
+                return true;
 			}
 			catch(Exception exx)
 			{
@@ -753,8 +748,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -766,8 +760,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -782,8 +775,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -795,8 +787,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -811,8 +802,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -824,8 +814,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1598,8 +1587,7 @@ namespace ScreenCallouts
             // not the same.
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1611,8 +1599,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1627,8 +1614,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1640,8 +1626,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1656,8 +1641,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1669,8 +1653,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object blnCode = null;
-                return blnCode;
+                return null;
             }
             catch (Exception exx)
             {
