@@ -246,8 +246,7 @@ namespace ScreenCallouts
             {
 
                 // Always reports exactly one instance, whatever the link or data item.
-                // int.Parse("1") gives 1, which is widened to long.
-                return int.Parse("1");
+                return 1;
 
             }
 
@@ -1040,7 +1039,7 @@ namespace ScreenCallouts
             {
 
                 // Reports one instance, the same as GetDataItemInstances.
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1053,7 +1052,7 @@ namespace ScreenCallouts
             try
             {
 
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1068,7 +1067,7 @@ namespace ScreenCallouts
             try
             {
 
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1081,7 +1080,7 @@ namespace ScreenCallouts
             try
             {
 
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1096,7 +1095,7 @@ namespace ScreenCallouts
             try
             {
 
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1109,7 +1108,7 @@ namespace ScreenCallouts
             try
             {
 
-                return int.Parse("1");
+                return 1;
             }
             catch (Exception ex)
             {
